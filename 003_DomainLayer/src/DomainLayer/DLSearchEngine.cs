@@ -41,7 +41,7 @@ namespace DomainLayer
         }
         private void ProcessKeyWords()
         {
-            if(SearchOption.SearchType == SearchTypes.NormalText)
+            if(SearchOption.SearchType == SearchTypes.ExactlyTheSame)
             {
                 // A normal-text search treats the whole phrase as one key; ProcessedKeyWords must
                 // already exist.
@@ -68,7 +68,7 @@ namespace DomainLayer
         {
             _numberOfMinimumMatchedKey = 1;
 
-            if (SearchOption.SearchType == SearchTypes.AllWords)
+            if (SearchOption.SearchType == SearchTypes.ContainsAllWords)
             {
                 _numberOfMinimumMatchedKey = SearchOption.ProcessedKeyWords.Count;
             }

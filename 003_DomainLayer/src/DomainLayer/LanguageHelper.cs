@@ -65,7 +65,7 @@ namespace DomainLayer
                         // Only "rtl" (case-insensitive) sets right-to-left. Any other value leaves
                         // the default.
                         if (direction.ToLower() == "rtl")
-                            langString.DirectionType = LanguageDirectionTypes.RIGHT_TO_LEFT;
+                            langString.DirectionType = LanguageDirectionTypes.RTL;
                     }
                     else if (newLine.StartsWith("@IsDefault:"))
                     {
