@@ -305,19 +305,19 @@ namespace QuranWord
                 // each edition uses. The KingFahad types take a font per ayah.
                 switch ((Moshafs.MoshafType)moshaf.ID)
                 {
-                    case Moshafs.MoshafType.QuranXMLPro:
+                    case Moshafs.MoshafType.Dictation:
                         ayahText = ayah.DictationNormal;
                         font = QWRegistery.AyahFontName;
                         break;
-                    case Moshafs.MoshafType.TheHolyQuranKing:
+                    case Moshafs.MoshafType.Othmany:
                         ayahText = ayah.Othmany18_win;
                         font = QWRegistery.AyahFontName;
                         break;
-                    case Moshafs.MoshafType.KingFahad:
+                    case Moshafs.MoshafType.MadenaOld:
                         ayahText = ayah.MadenaAyahOld;
                         font = ayah.MadenaFontOld;
                         break;
-                    case Moshafs.MoshafType.KingFahadNewVersion:
+                    case Moshafs.MoshafType.MadenaNew:
                         ayahText = ayah.MadenaAyahNew;
                         font = ayah.MadenaFontNew;
                         break;
@@ -469,7 +469,7 @@ namespace QuranWord
             }
             if (sender == tsmiContainsAllWord)
             {
-                DTLSearchType = SearchTypes.ContainsAllWord;
+                DTLSearchType = SearchTypes.ContainsAllWords;
             }
             if (sender == tsmiExactlyTheSame)
             {
@@ -490,7 +490,7 @@ namespace QuranWord
                 case SearchTypes.ContainsAnyWord:
                     selectedItem = tsmiContainsAnyWord;
                     break;
-                case SearchTypes.ContainsAllWord:
+                case SearchTypes.ContainsAllWords:
                     selectedItem = tsmiContainsAllWord;
                     break;
                 case SearchTypes.ExactlyTheSame:

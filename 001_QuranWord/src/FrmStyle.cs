@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using QuranWord.Mdf;
 using DomainLayer;
-using DomainLayer.Language;
 
 namespace QuranWord
 {

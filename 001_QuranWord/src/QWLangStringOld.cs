@@ -31,7 +31,7 @@ namespace QuranWord
         public static string GetText(int wordNumber)
         {
             DomainLayer.DLLangStringList.DefaultLang = Mdf.LangString.SelectedLanguage.Arabic.ToString();
-            DomainLayer.DLLangStringList.DirectionType = Mdf.LanguageDirectionTypes.RtoL;
+            DomainLayer.DLLangStringList.DirectionType = Mdf.LanguageDirectionTypes.RTL;
 
             if (DomainLayer.DLLangStringList.DefaultLang == Mdf.LangString.SelectedLanguage.Arabic.ToString()) 
                 return DomainLayer.DLLangStringList.GetLangString(wordNumber).Arabic;

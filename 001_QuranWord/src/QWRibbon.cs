@@ -2,8 +2,6 @@ using Microsoft.Office.Tools.Ribbon;
 using System;
 using QuranWord.Mdf;
 
-using QuranWord.Helper;
-using DomainLayer.Utility;
 using static QuranWord.ThisAddIn;
 
 namespace QuranWord

@@ -1,4 +1,3 @@
-using QuranWord.MainResource;
 using QuranWord.Mdf;
 using System;
 

@@ -1020,5 +1020,32 @@ namespace QuranWord
         internal Microsoft.Office.Tools.Ribbon.RibbonSeparator separator3;
         internal Microsoft.Office.Tools.Ribbon.RibbonGroup groupConvert;
         internal Microsoft.Office.Tools.Ribbon.RibbonCheckBox checkBoxInsertAyah;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnQuran;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnFind;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnHelp;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnAbout;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGallery galleryQuranMoshaf;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnChangeSurahLang;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSelectSurah;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonAyatNumber;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonBrackets;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonNewLine;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonAyahAddress;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonPureArabic;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGallery galleryQuranTranslate;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnInsert;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnHizbSymbol;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSajdahSymbol;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnParenthesisSymbol;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSurahName;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnBesm;
+        internal Microsoft.Office.Tools.Ribbon.RibbonToggleButton toggleButtonSmartWriting;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGallery galleryLang;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnConvertAyahFont;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton brnFixSymbols;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnStyle;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSelectAyatFont;
+        internal Microsoft.Office.Tools.Ribbon.RibbonButton btnSelectTranslateFont;
+        internal Microsoft.Office.Tools.Ribbon.RibbonGallery galleryAlignmentAyah;
     }
 }

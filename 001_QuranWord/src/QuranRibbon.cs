@@ -556,14 +556,14 @@ namespace QuranWord
 
                     if (arString == selectedText)
                     {
-                        SetSurahListInterface(SurahNameLanguage.ArabicSurahName.ToString());
+                        SetSurahListInterface(SurahNameLanguage.Arabic.ToString());
                         comboBoxSurah.Text = comboBoxSurah.Items[index].Label;
                         result = true;
                         break;
                     }
                     else if (enString == selectedText)
                     {
-                        SetSurahListInterface(SurahNameLanguage.EnglishSurahName.ToString());
+                        SetSurahListInterface(SurahNameLanguage.English.ToString());
                         comboBoxSurah.Text = comboBoxSurah.Items[index].Label;
                         result = true;
                         break;

@@ -3,7 +3,7 @@ using Microsoft.Office.Interop.Word;
 using QuranWord.Class;
 using QuranWord.Class.Helper;
 using QuranWord.Mdf;
-using QuranWord.Mdf.Moshafs;
+using static QuranWord.Mdf.Moshafs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -167,19 +167,19 @@ namespace QuranWord.Control
                             // matching case leaves the new text and font empty.
                             switch ((MoshafType)(moshafTypeIndex + 1))
                             {
-                                case MoshafType.DiacriticOfMedina:
+                                case MoshafType.Dictation:
                                     newAyahText = listOfAyaWithMTN[s].ayaList[m].DictationNormal;
                                     newAyahFont = LocalRegistery.AyahFontName;
                                     break;
-                                case MoshafType.Othmany18_win:
+                                case MoshafType.Othmany:
                                     newAyahText = listOfAyaWithMTN[s].ayaList[m].Othmany18_win;
                                     newAyahFont = LocalRegistery.AyahFontName;
                                     break;
-                                case MoshafType.MadenaOldFont:
+                                case MoshafType.MadenaOld:
                                     newAyahText = listOfAyaWithMTN[s].ayaList[m].MadenaAyahOld;
                                     newAyahFont = listOfAyaWithMTN[s].ayaList[m].MadenaFontOld;
                                     break;
-                                case MoshafType.MadenaNewFont:
+                                case MoshafType.MadenaNew:
                                     newAyahText = listOfAyaWithMTN[s].ayaList[m].MadenaAyahNew;
                                     newAyahFont = listOfAyaWithMTN[s].ayaList[m].MadenaFontNew;
                                     break;
@@ -190,13 +190,13 @@ namespace QuranWord.Control
                                 // Each aya is searched in all four known scripts so that text
                                 // already in any of them is replaced with the chosen one; the last
                                 // argument tells the helper which script the search text is in.
-                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].Othmany18_win, null, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.Othmany18_win))
+                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].Othmany18_win, null, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.Othmany))
                                     convertSuccessful = true;
-                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].DictationNormal, null, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.DiacriticOfMedina))
+                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].DictationNormal, null, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.Dictation))
                                     convertSuccessful = true;
-                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].MadenaAyahOld, listOfAyaWithMTN[s].ayaList[m].MadenaFontOld, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.MadenaOldFont))
+                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].MadenaAyahOld, listOfAyaWithMTN[s].ayaList[m].MadenaFontOld, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.MadenaOld))
                                     convertSuccessful = true;
-                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].MadenaAyahNew, listOfAyaWithMTN[s].ayaList[m].MadenaFontNew, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.MadenaNewFont))
+                                if (ReplaceAyaHelper.FindAndReplace(storyRange, listOfAyaWithMTN[s].ayaList[m].MadenaAyahNew, listOfAyaWithMTN[s].ayaList[m].MadenaFontNew, newAyahText, newAyahFont, chkHighlight.Checked, false, moshafTypeIndex, (int)MoshafType.MadenaNew))
                                     convertSuccessful = true;
 
                             }
@@ -274,19 +274,19 @@ namespace QuranWord.Control
                             string newAyahFont = "";
                             switch ((MoshafType)(moshafTypeIndex + 1))
                             {
-                                case MoshafType.DiacriticOfMedina:
+                                case MoshafType.Dictation:
                                     newAyahText = getAllNewAyaFont[i].DictationNormal;
                                     newAyahFont = LocalRegistery.AyahFontName;
                                     break;
-                                case MoshafType.Othmany18_win:
+                                case MoshafType.Othmany:
                                     newAyahText = getAllNewAyaFont[i].Othmany18_win;
                                     newAyahFont = LocalRegistery.AyahFontName;
                                     break;
-                                case MoshafType.MadenaOldFont:
+                                case MoshafType.MadenaOld:
                                     newAyahText = getAllNewAyaFont[i].MadenaAyahOld;
                                     newAyahFont = getAllNewAyaFont[i].MadenaFontOld;
                                     break;
-                                case MoshafType.MadenaNewFont:
+                                case MoshafType.MadenaNew:
                                     newAyahText = getAllNewAyaFont[i].MadenaAyahNew;
                                     newAyahFont = getAllNewAyaFont[i].MadenaFontNew;
                                     break;
@@ -376,19 +376,19 @@ namespace QuranWord.Control
                         string newAyahFont = "";
                         switch ((MoshafType)(moshafTypeIndex + 1))
                         {
-                            case MoshafType.DiacriticOfMedina:
+                            case MoshafType.Dictation:
                                 newAyahText = getAllNewWordsFont[i].DiacriticWord;
                                 newAyahFont = LocalRegistery.AyahFontName;
                                 break;
-                            case MoshafType.Othmany18_win:
+                            case MoshafType.Othmany:
                                 newAyahText = getAllNewWordsFont[i].OthmanyWord;
                                 newAyahFont = LocalRegistery.AyahFontName;
                                 break;
-                            case MoshafType.MadenaOldFont:
+                            case MoshafType.MadenaOld:
                                 newAyahText = getAllNewWordsFont[i].MadenaWordOld;
                                 newAyahFont = getAllNewWordsFont[i].MadenaFontOld;
                                 break;
-                            case MoshafType.MadenaNewFont:
+                            case MoshafType.MadenaNew:
                                 newAyahText = getAllNewWordsFont[i].MadenaWordNew;
                                 newAyahFont = getAllNewWordsFont[i].MadenaFontNew;
                                 break;

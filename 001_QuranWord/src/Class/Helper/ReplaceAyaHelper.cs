@@ -8,7 +8,7 @@ using Microsoft.Office.Interop.Word;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using QuranWord.Mdf;
-using QuranWord.Mdf.Moshafs;
+using static QuranWord.Mdf.Moshafs;
 using Words = QuranWord.Mdf.Words;
 
 namespace QuranWord.Class.Helper
@@ -28,25 +28,20 @@ namespace QuranWord.Class.Helper
             bool successReplace = false, success = false;
             range.Find.ClearFormatting();
             range.Find.Replacement.ClearFormatting();
-            // Only the QURAN_AND_TAFSEER and MADINA_OLD editions narrow the search to text in
+            // Only the MadenaNew and MadenaOld editions narrow the search to text in
             // fontFind. Every other edition matches on text alone.
             if (!string.IsNullOrEmpty(fontFind))
                 switch ((MoshafType)moshafTypeFind)
                 {
-                    case MoshafType.QURAN_AND_TAFSEER:
-                    case MoshafType.MADINA_OLD:
+                    case MoshafType.MadenaNew:
+                    case MoshafType.MadenaOld:
                         // NameBi is the complex-script font, which Word applies to Arabic text, so
                         // this is the property a font match has to test.
                         range.Find.Font.NameBi = fontFind;
                         break;
-                    case MoshafType.DICTATION:
-                    case MoshafType.MADINA_NEW:
+                    case MoshafType.Dictation:
                         break;
-                    case MoshafType.QURAN_WITH_MARKS:
-                        break;
-                    case MoshafType.QURAN_WITHOUT_MARKS:
-                        break;
-                    case MoshafType.WITHOUT_DIACRITICS:
+                    case MoshafType.Othmany:
                         break;
                     default:
                         break;
@@ -124,18 +119,13 @@ namespace QuranWord.Class.Helper
             if (!string.IsNullOrEmpty(fontFind))
                 switch ((MoshafType)moshafTypeFind)
                 {
-                    case MoshafType.QURAN_AND_TAFSEER:
-                    case MoshafType.MADINA_OLD:
+                    case MoshafType.MadenaNew:
+                    case MoshafType.MadenaOld:
                         range.Find.Font.NameBi = fontFind;
                         break;
-                    case MoshafType.DICTATION:
-                    case MoshafType.MADINA_NEW:
+                    case MoshafType.Dictation:
                         break;
-                    case MoshafType.QURAN_WITH_MARKS:
-                        break;
-                    case MoshafType.QURAN_WITHOUT_MARKS:
-                        break;
-                    case MoshafType.WITHOUT_DIACRITICS:
+                    case MoshafType.Othmany:
                         break;
                     default:
                         break;
@@ -219,18 +209,13 @@ namespace QuranWord.Class.Helper
                 if (!string.IsNullOrEmpty(fontFind))
                     switch ((MoshafType)moshafTypeFind)
                     {
-                        case MoshafType.QURAN_AND_TAFSEER:
-                        case MoshafType.MADINA_OLD:
+                        case MoshafType.MadenaNew:
+                        case MoshafType.MadenaOld:
                             range.Find.Font.NameBi = fontFind;
                             break;
-                        case MoshafType.DICTATION:
-                        case MoshafType.MADINA_NEW:
+                        case MoshafType.Dictation:
                             break;
-                        case MoshafType.QURAN_WITH_MARKS:
-                            break;
-                        case MoshafType.QURAN_WITHOUT_MARKS:
-                            break;
-                        case MoshafType.WITHOUT_DIACRITICS:
+                        case MoshafType.Othmany:
                             break;
                         default:
                             break;
@@ -272,18 +257,13 @@ namespace QuranWord.Class.Helper
                 if (!string.IsNullOrEmpty(fontFind))
                     switch ((MoshafType)moshafTypeFind)
                     {
-                        case MoshafType.QURAN_AND_TAFSEER:
-                        case MoshafType.MADINA_OLD:
+                        case MoshafType.MadenaNew:
+                        case MoshafType.MadenaOld:
                             range.Find.Font.NameBi = fontFind;
                             break;
-                        case MoshafType.DICTATION:
-                        case MoshafType.MADINA_NEW:
+                        case MoshafType.Dictation:
                             break;
-                        case MoshafType.QURAN_WITH_MARKS:
-                            break;
-                        case MoshafType.QURAN_WITHOUT_MARKS:
-                            break;
-                        case MoshafType.WITHOUT_DIACRITICS:
+                        case MoshafType.Othmany:
                             break;
                         default:
                             break;
@@ -550,7 +530,7 @@ namespace QuranWord.Class.Helper
                     {
                         theAya.SearchAyah = ayaPure;
                         theAya.SearchAyahFont = oldAya.Item2;
-                        theAya.SearchMoshafType = MoshafType.QURAN_AND_TAFSEER;
+                        theAya.SearchMoshafType = MoshafType.MadenaNew;
                         // A copy is added, so that later changes to the search fields do not alter
                         // entries already collected.
                         ayaNewFontList.Add(theAya.ShallowCopy());
@@ -568,7 +548,7 @@ namespace QuranWord.Class.Helper
                                 theAya = itemAya.ShallowCopy();
                                 theAya.SearchAyah = itemAya.MadenaAyahNew.Trim();
                                 theAya.SearchAyahFont = oldAya.Item2;
-                                theAya.SearchMoshafType = MoshafType.QURAN_AND_TAFSEER;
+                                theAya.SearchMoshafType = MoshafType.MadenaNew;
                                 ayaNewFontList.Add(theAya.ShallowCopy());
                             }
                         }
@@ -584,7 +564,7 @@ namespace QuranWord.Class.Helper
                         {
                             theAya.SearchAyah = ayaPure;
                             theAya.SearchAyahFont = oldAya.Item2;
-                            theAya.SearchMoshafType = MoshafType.MADINA_OLD;
+                            theAya.SearchMoshafType = MoshafType.MadenaOld;
                             ayaNewFontList.Add(theAya.ShallowCopy());
                             continue;
                         }
@@ -597,7 +577,7 @@ namespace QuranWord.Class.Helper
                                     theAya = itemAya.ShallowCopy();
                                     theAya.SearchAyah = itemAya.MadenaAyahOld.Trim();
                                     theAya.SearchAyahFont = oldAya.Item2;
-                                    theAya.SearchMoshafType = MoshafType.MADINA_OLD;
+                                    theAya.SearchMoshafType = MoshafType.MadenaOld;
                                     ayaNewFontList.Add(theAya.ShallowCopy());
                                 }
                             }
@@ -610,7 +590,7 @@ namespace QuranWord.Class.Helper
                         {
                             theAya.SearchAyah = ayaPure;
                             theAya.SearchAyahFont = oldAya.Item2;
-                            theAya.SearchMoshafType = MoshafType.DICTATION;
+                            theAya.SearchMoshafType = MoshafType.Dictation;
                             ayaNewFontList.Add(theAya.ShallowCopy());
                             continue;
                         }
@@ -621,7 +601,7 @@ namespace QuranWord.Class.Helper
                             {
                                 theAya.SearchAyah = ayaPure;
                                 theAya.SearchAyahFont = oldAya.Item2;
-                                theAya.SearchMoshafType = MoshafType.DICTATION;
+                                theAya.SearchMoshafType = MoshafType.Dictation;
                                 ayaNewFontList.Add(theAya.ShallowCopy());
                                 continue;
                             }
@@ -632,7 +612,7 @@ namespace QuranWord.Class.Helper
                                 {
                                     theAya.SearchAyah = ayaPure;
                                     theAya.SearchAyahFont = oldAya.Item2;
-                                    theAya.SearchMoshafType = MoshafType.QURAN_WITHOUT_MARKS;
+                                    theAya.SearchMoshafType = MoshafType.Othmany;
                                     ayaNewFontList.Add(theAya.ShallowCopy());
                                     continue;
                                 }
@@ -643,7 +623,7 @@ namespace QuranWord.Class.Helper
                                     {
                                         theAya.SearchAyah = ayaPure;
                                         theAya.SearchAyahFont = oldAya.Item2;
-                                        theAya.SearchMoshafType = MoshafType.QURAN_WITHOUT_MARKS;
+                                        theAya.SearchMoshafType = MoshafType.Othmany;
                                         ayaNewFontList.Add(theAya.ShallowCopy());
                                         continue;
                                     }
@@ -654,7 +634,7 @@ namespace QuranWord.Class.Helper
                                         {
                                             theAya.SearchAyah = ayaPure;
                                             theAya.SearchAyahFont = oldAya.Item2;
-                                            theAya.SearchMoshafType = MoshafType.QURAN_WITHOUT_MARKS;
+                                            theAya.SearchMoshafType = MoshafType.Othmany;
                                             ayaNewFontList.Add(theAya.ShallowCopy());
                                             continue;
                                         }
@@ -665,7 +645,7 @@ namespace QuranWord.Class.Helper
                                             {
                                                 theAya.SearchAyah = ayaPure;
                                                 theAya.SearchAyahFont = oldAya.Item2;
-                                                theAya.SearchMoshafType = MoshafType.QURAN_WITHOUT_MARKS;
+                                                theAya.SearchMoshafType = MoshafType.Othmany;
                                                 ayaNewFontList.Add(theAya.ShallowCopy());
                                                 continue;
                                             }
@@ -758,7 +738,7 @@ namespace QuranWord.Class.Helper
                 {
                     theWord.SearchWord = theWord.MadenaWordNew;
                     theWord.SearchWordFont = word.Item2;
-                    theWord.SearchMoshafType = MoshafType.QURAN_AND_TAFSEER;
+                    theWord.SearchMoshafType = MoshafType.MadenaNew;
                     wordNewFontList.Add(theWord.ShallowCopy());
                 }
                 listOfWordWithTheSameText = QWWordList.WordList.FindAll(x => x.MadenaFontOld == word.Item2);
@@ -767,7 +747,7 @@ namespace QuranWord.Class.Helper
                 {
                     theWord.SearchWord = theWord.MadenaWordOld;
                     theWord.SearchWordFont = word.Item2;
-                    theWord.SearchMoshafType = MoshafType.MADINA_OLD;
+                    theWord.SearchMoshafType = MoshafType.MadenaOld;
                     wordNewFontList.Add(theWord.ShallowCopy());
                 }
             }
