@@ -143,6 +143,7 @@ namespace QuranWord
             this.txtAyahNumberFont.ReadOnly = true;
             this.txtAyahNumberFont.Size = new System.Drawing.Size(274, 26);
             this.txtAyahNumberFont.TabIndex = 39;
+            this.txtAyahNumberFont.Leave += new System.EventHandler(this.cmbFont_Leave);
             // 
             // picboxAyahNumberBgColor
             // 
@@ -312,6 +313,7 @@ namespace QuranWord
             this.txtAyahAddressFont.ReadOnly = true;
             this.txtAyahAddressFont.Size = new System.Drawing.Size(274, 26);
             this.txtAyahAddressFont.TabIndex = 38;
+            this.txtAyahAddressFont.Leave += new System.EventHandler(this.cmbFont_Leave);
             // 
             // picbox9
             // 
@@ -472,6 +474,7 @@ namespace QuranWord
             this.txtTranslateFont.ReadOnly = true;
             this.txtTranslateFont.Size = new System.Drawing.Size(274, 26);
             this.txtTranslateFont.TabIndex = 39;
+            this.txtTranslateFont.Leave += new System.EventHandler(this.cmbFont_Leave);
             // 
             // picbox6
             // 
@@ -629,6 +632,7 @@ namespace QuranWord
             this.txtAyahFont.ReadOnly = true;
             this.txtAyahFont.Size = new System.Drawing.Size(274, 26);
             this.txtAyahFont.TabIndex = 40;
+            this.txtAyahFont.Leave += new System.EventHandler(this.cmbFont_Leave);
             // 
             // picbox3
             // 

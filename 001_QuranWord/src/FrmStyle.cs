@@ -171,12 +171,12 @@ namespace QuranWord
 
         private void cmbFont_Leave(object sender, EventArgs e)
         {
-            (sender as ComboBox).Text = (sender as ComboBox).Text.Trim();
-            string selectedFont = (sender as ComboBox).Text.Trim();
+            (sender as TextBox).Text = (sender as TextBox).Text.Trim();
+            string selectedFont = (sender as TextBox).Text.Trim();
             try
             {
                 Font f1 = new Font(selectedFont, 12);
-                if ((sender as ComboBox).Items.Contains(selectedFont) == false)
+                if (FontHelper.AllFontName.Contains(selectedFont) == false)
                 {
                     throw new Exception();
                 }
@@ -185,13 +185,13 @@ namespace QuranWord
             {
                 MessageBox.Show(LanguageHelper.GetText(220), "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 if (sender == txtAyahFont)
-                    (sender as ComboBox).Text = QWRegistery.AyahFontName;
+                    (sender as TextBox).Text = QWRegistery.AyahFontName;
                 if (sender == txtTranslateFont)
-                    (sender as ComboBox).Text = QWRegistery.TransFontName;
+                    (sender as TextBox).Text = QWRegistery.TransFontName;
                 if (sender == txtAyahNumberFont)
-                    (sender as ComboBox).Text = QWRegistery.AyahNumberFontName;
+                    (sender as TextBox).Text = QWRegistery.AyahNumberFontName;
                 if (sender == txtAyahAddressFont)
-                    (sender as ComboBox).Text = QWRegistery.AyahAddressFontName;
+                    (sender as TextBox).Text = QWRegistery.AyahAddressFontName;
             }
         }
 

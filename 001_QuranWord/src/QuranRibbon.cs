@@ -121,7 +121,7 @@ namespace QuranWord
                 FrmQuran frm = new FrmQuran(GetSelectedMoshafID());
                 OfficeWindows win =
                     new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-                frm.Show(win);
+                frm.Show(win.Handle == IntPtr.Zero ? null : win);
             }
             else
             {
@@ -291,7 +291,7 @@ namespace QuranWord
                         FrmQuran frm = new FrmQuran(moshafID);
                         OfficeWindows win =
                         new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-                        frm.Show(win);
+                        frm.Show(win.Handle == IntPtr.Zero ? null : win);
                         // DoEvents lets the newly shown form process its pending messages before
                         // the search is sent to it.
                         System.Windows.Forms.Application.DoEvents();
@@ -722,7 +722,7 @@ namespace QuranWord
         {
             string newLanguage = QWRegistery.SelectedLanguage;
 
-            newLanguage = (newLanguage == Moshafs.SelectedLanguage.English.ToString() ? Moshafs.SelectedLanguage.English.ToString() : Moshafs.SelectedLanguage.Arabic.ToString());
+            newLanguage = (newLanguage == Moshafs.SelectedLanguage.English.ToString() ? Moshafs.SelectedLanguage.Arabic.ToString() : Moshafs.SelectedLanguage.English.ToString());
             QWRegistery.SelectedLanguage = newLanguage;
 
             // The position is read before the list is reloaded, because the reload replaces the
@@ -900,7 +900,7 @@ namespace QuranWord
                     frm = new FrmConvertAyahFont();
                     OfficeWindows win =
                       new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-                    frm.Show(win);
+                    frm.Show(win.Handle == IntPtr.Zero ? null : win);
                 }
             }
             else
@@ -917,7 +917,7 @@ namespace QuranWord
                 FrmFixSymbols frm = new FrmFixSymbols();
                 OfficeWindows win =
                   new OfficeWindows(Process.GetCurrentProcess().MainWindowHandle);
-                frm.Show(win);
+                frm.Show(win.Handle == IntPtr.Zero ? null : win);
             }
             else
             {

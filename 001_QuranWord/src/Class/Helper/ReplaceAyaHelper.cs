@@ -506,11 +506,6 @@ namespace QuranWord.Class.Helper
 
             foreach (var oldAya in listAya)
             {
-                // Entries with an empty font come from brackets and are not matched here.
-                if (oldAya.Item2 == "")
-                {
-                    continue;
-                }
                 listOfAyaWithTheSameText = new List<Ayahs>();
                 theAya = new Ayahs();
                 // The verse list is reloaded when it is missing or has fewer than 6000 entries,
