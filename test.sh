@@ -3,4 +3,4 @@
 set -e
 cd "$(dirname "$0")"
 dotnet build QuranWord.sln -nologo -v quiet
-MONO_IOMAP=all xvfb-run -a mono tests/QuranWord.Tests/bin/Debug/net48/xunit.console.exe tests/QuranWord.Tests/bin/Debug/net48/QuranWord.Tests.dll -noshadow
+HOME=$(mktemp -d) MONO_IOMAP=all xvfb-run -a mono tests/QuranWord.Tests/bin/Debug/net48/xunit.console.exe tests/QuranWord.Tests/bin/Debug/net48/QuranWord.Tests.dll -noshadow

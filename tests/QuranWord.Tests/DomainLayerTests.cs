@@ -14,10 +14,7 @@ namespace QuranWord.Tests
     {
         static DomainLayerTests()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "qw-domain-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(Path.Combine(dir, "Data", "Languages"));
-            File.WriteAllText(Path.Combine(dir, "Data", "Languages", "English.lng"), "@LanguageName: English\n@DirectionType: ltr\n@IsDefault: yes\n#0\nQuran Word\n");
-            DLStartup.SetAppliationDirectoryInformation(dir);
+            DLStartup.SetAppliationDirectoryInformation(Path.GetDirectoryName(typeof(DomainLayerTests).Assembly.Location) + Path.DirectorySeparatorChar);
             DLStartup.LoadAllData();
             DLTranslateLangList.LoadTranslateLangList();
         }
@@ -147,6 +144,7 @@ namespace QuranWord.Tests
         [Fact]
         public void LanguageFilesAreReadFromTheApplicationFolder()
         {
+            var loaded = DomainLayer.LanguageHelper.Languages;
             string dir = Path.Combine(Path.GetTempPath(), "qw-lang-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
             string languages = Path.Combine(dir, "Data", "Languages");
             Directory.CreateDirectory(languages);
@@ -166,6 +164,8 @@ namespace QuranWord.Tests
             File.Delete(Path.Combine(languages, "Arabic.LNG"));
             DomainLayer.LanguageHelper.LoadAllLanguages();
             Assert.Same(arabic, DomainLayer.LanguageHelper.Languages.Single());
+            DomainLayer.LanguageHelper.Languages = loaded;
+            DLStartup.SetAppliationDirectoryInformation(Path.GetDirectoryName(typeof(DomainLayerTests).Assembly.Location) + Path.DirectorySeparatorChar);
         }
     }
 }
