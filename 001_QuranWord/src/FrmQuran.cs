@@ -1033,13 +1033,14 @@ namespace QuranWord
         }
 
         /// <summary>
-        /// Brings formatted text from a Word range into the search box through the system
-        /// clipboard, which replaces its contents. The font is then forced to fontName so
+        /// Brings formatted text from a Word range into the search box, in place of what it held,
+        /// through the system clipboard, which replaces its contents. The font is then forced to fontName so
         /// GetSearchOption reports it.
         /// </summary>
         public void StartSearchRemotly(string searchKey, string fontName, Microsoft.Office.Interop.Word.Range range)
         {
             range.FormattedText.Copy();
+            tsTxtSearchKey.RichTextBoxControl.Clear();
             tsTxtSearchKey.RichTextBoxControl.Paste();
             tsTxtSearchKey.RichTextBoxControl.SelectionFont = new Font(fontName, int.Parse(LocalRegistery.AyahFontSize));
             tsTxtSearchKey.RichTextBoxControl.Font = new Font(fontName, int.Parse(LocalRegistery.AyahFontSize));
