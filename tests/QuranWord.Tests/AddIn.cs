@@ -117,10 +117,13 @@ namespace QuranWord.Tests
         public static void OnDialog<T>(Action<T> answer) where T : Forms.Form
         {
             var timer = new Forms.Timer { Interval = 50 };
+            bool answered = false;
             timer.Tick += (sender, e) =>
             {
                 T dialog = Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                if (dialog == null) return;
+                // A tick may still come while the answer runs a dialog of its own.
+                if (dialog == null || answered) return;
+                answered = true;
                 timer.Stop();
                 answer(dialog);
             };
