@@ -454,6 +454,7 @@ namespace QuranWord.Control
                 rightArc = txtRightArc.Text.ToCharArray()[0];
                 leftArc = txtLeftArc.Text.ToCharArray()[0];
                 startConvert = true;
+                convertSuccessful = false;
                 // The argument is read as an int in DoWork and must stay an int, or the cast there
                 // throws.
                 backgroundWorker1.RunWorkerAsync(2000);
