@@ -28,7 +28,7 @@ namespace QuranWord
 
         /// <summary>
         /// Fills the request with its verses and writes what it asks for: the verses with their
-        /// numbers and address, and the translation in its position.
+        /// numbers, the address after the last verse, and the translation in its position.
         /// </summary>
         public static void Write(RequestForWriting request)
         {
@@ -56,6 +56,13 @@ namespace QuranWord
                         else TypeAyahStyle(" ");
                     }
                     WriteAyah(request, ayahs[i]);
+                    if (request.InsertAyahAddress && i == ayahs.Count - 1)
+                    {
+                        TypeAyahStyle(" ");
+                        string range = request.FirstAyahNumber == request.LastAyahNumber ? $"{request.FirstAyahNumber}" : $"{request.FirstAyahNumber}-{request.LastAyahNumber}";
+                        Type($"[{request.RelatedSurah.ArabicName}:{range}]", LocalRegistery.AyahAddressFontName, LocalRegistery.AyahAddressFontSize, LocalRegistery.AyahAddressColor,
+                            LocalRegistery.AyahAddressBackColor, LocalRegistery.AyahAddressBold, LocalRegistery.AyahAddressItalic, LocalRegistery.AyahAddressUnderLine);
+                    }
                 }
                 if (request.InsertTranslation && (afterEach || !writeAyahs))
                 {
@@ -66,13 +73,6 @@ namespace QuranWord
                     }
                     WriteTranslation(request, ayahs[i].AyahNumber, ayahs[i].AyahNumber);
                 }
-            }
-            if (writeAyahs && request.InsertAyahAddress)
-            {
-                TypeAyahStyle(" ");
-                string range = request.FirstAyahNumber == request.LastAyahNumber ? $"{request.FirstAyahNumber}" : $"{request.FirstAyahNumber}-{request.LastAyahNumber}";
-                Type($"[{request.RelatedSurah.ArabicName}:{range}]", LocalRegistery.AyahAddressFontName, LocalRegistery.AyahAddressFontSize, LocalRegistery.AyahAddressColor,
-                    LocalRegistery.AyahAddressBackColor, LocalRegistery.AyahAddressBold, LocalRegistery.AyahAddressItalic, LocalRegistery.AyahAddressUnderLine);
             }
             if (writeAyahs && request.InsertTranslation && !afterEach)
             {
