@@ -1034,8 +1034,8 @@ namespace QuranWord
 
         /// <summary>
         /// Brings formatted text from a Word range into the search box, in place of what it held,
-        /// through the system clipboard, which replaces its contents. The font is then forced to fontName so
-        /// GetSearchOption reports it.
+        /// through the system clipboard, which replaces its contents. The font is then forced to
+        /// fontName so GetSearchOption reports it.
         /// </summary>
         public void StartSearchRemotly(string searchKey, string fontName, Microsoft.Office.Interop.Word.Range range)
         {
