@@ -103,7 +103,6 @@ namespace Microsoft.Office.Tools.Ribbon
         public List<RibbonControl> Items { get; } = new List<RibbonControl>();
         public override IEnumerable<RibbonControl> Children => Items;
         public event RibbonControlEventHandler DialogLauncherClick;
-        public void PerformDialogLauncherClick() => DialogLauncherClick?.Invoke(this, Args);
     }
 
     public class RibbonTab : RibbonControl

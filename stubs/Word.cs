@@ -160,7 +160,6 @@ namespace Microsoft.Office.Interop.Word
         public int Start { get; private set; }
         public int End { get; private set; }
         public Range Range => new Range(_document, Start, End);
-        public string Text => Range.Text;
         public Font Font => new Font(_typing.Clone(), change => { change(_typing); _document.Apply(Start, End, change); });
         public ParagraphFormat ParagraphFormat => new ParagraphFormat(_typing.Clone(), change => { change(_typing); _document.Apply(Start, End, change, true); });
 

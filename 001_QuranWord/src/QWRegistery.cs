@@ -34,11 +34,7 @@ namespace QuranWord
         static void SetColor(string name, Color value) => Set(name, value.ToArgb());
 
         /// <summary>The add-in's folder, ending with a separator: Data\ lives there.</summary>
-        public static string Path
-        {
-            get => Get(nameof(Path), null) ?? System.IO.Path.GetDirectoryName(typeof(QWRegistery).Assembly.Location) + System.IO.Path.DirectorySeparatorChar;
-            set => Set(nameof(Path), value);
-        }
+        public static string Path => System.IO.Path.GetDirectoryName(typeof(QWRegistery).Assembly.Location) + System.IO.Path.DirectorySeparatorChar;
 
         /// <summary>The interface language's name; null until one is chosen.</summary>
         public static string SelectedLanguage { get => Get(nameof(SelectedLanguage), null); set => Set(nameof(SelectedLanguage), value); }
