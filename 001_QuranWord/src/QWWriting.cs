@@ -38,8 +38,7 @@ namespace QuranWord
             if (translate != null) request.IsTranslateRightToLeft = translate.IsRightToLeft;
 
             bool writeAyahs = request.InsertQuran && request.InsertAyah;
-            // Without an edition the request holds placeholder verses besides the real ones: each
-            // verse is written once.
+            // Each verse is written once.
             var ayahs = request.RelatedAyahs.GroupBy(a => a.AyahNumber).Select(g => g.First()).ToList();
             bool afterEach = request.TranslatePosition == TranslatePositions.AfterEachAyat || request.TranslatePosition == TranslatePositions.AfterEachAyatInNewLine;
             bool translationInNewLine = request.TranslatePosition == TranslatePositions.AfterEachAyatInNewLine || request.TranslatePosition == TranslatePositions.AfterAllAyatsInNewLine;

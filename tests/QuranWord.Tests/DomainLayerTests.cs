@@ -34,6 +34,11 @@ namespace QuranWord.Tests
             Assert.Equal("english_saheeh_v1", DLTranslateLangList.GetTranslateLang(2).Name);
             Assert.True(DLTranslateLangList.GetTranslateLang(13).IsRightToLeft);
             Assert.False(DLTranslateLangList.GetTranslateLang(2).IsRightToLeft);
+            // A language is found by its ID whatever its sort order.
+            var sorted = DLTranslateLangList.TranslateLangs;
+            DLTranslateLangList.TranslateLangs = sorted.AsEnumerable().Reverse().ToList();
+            Assert.Equal("english_saheeh_v1", DLTranslateLangList.GetTranslateLang(2).Name);
+            DLTranslateLangList.TranslateLangs = sorted;
         }
 
         [Fact]
@@ -56,6 +61,7 @@ namespace QuranWord.Tests
 
             var byPart = DLAyahList.AyahsByPartOfText("الرحيم");
             Assert.Equal(new[] { 1, 3 }, byPart.Select(a => a.AyahNumber));
+            Assert.Contains(DLAyahList.AyahsByPartOfText("ﭒ ﭓ"), a => a.SurahID == 1 && a.AyahNumber == 1);
             Assert.Single(DLAyahList.AyahsByPartOfTextAndFont("ﭒ ﭓ", "QCF_P001"));
             Assert.Empty(DLAyahList.AyahsByPartOfTextAndFont("ﭒ ﭓ", "QCF2001"));
         }
@@ -75,6 +81,11 @@ namespace QuranWord.Tests
             var all = DLAyahTranslate.AllAyahsTranslate(13);
             Assert.Equal(all.OrderBy(t => t.SurahID).ThenBy(t => t.AyahNumber).Select(t => t.ID), all.Select(t => t.ID));
             Assert.Equal(4 + 5 + 6, all.Count(t => t.SurahID > 1));
+
+            // Calls at the same time from two threads each get their own rows.
+            var both = new[] { 112, 113 }.Select(surah => System.Threading.Tasks.Task.Run(() =>
+                Enumerable.Range(0, 20).All(_ => DLAyahTranslate.AyahsTranslateBySurah(2, surah).All(t => t.SurahID == surah)))).ToArray();
+            Assert.All(both, task => Assert.True(task.Result));
         }
 
         [Fact]
@@ -135,7 +146,7 @@ namespace QuranWord.Tests
             Assert.Equal(DLAyahList.AyahsSurahAyahNumber(1, 3).Othmany18_win, request.RelatedAyahs[1].Othmany18_win);
             Assert.Equal("الفاتحة", request.RelatedSurah.ArabicName);
 
-            var translation = new RequestForWriting { InsertTranslation = true, TranslateID = 2, SurahNumber = 112, FirstAyahNumber = 1, LastAyahNumber = 3 };
+            var translation = new RequestForWriting { InsertTranslation = true, MoshafID = 1, TranslateID = 2, SurahNumber = 112, FirstAyahNumber = 1, LastAyahNumber = 3 };
             DLRequestForWriting.ProcessRequest(translation);
             Assert.Equal(new[] { 1, 2, 3 }, translation.RelatedAyahs.Select(a => a.AyahNumber));
             Assert.All(translation.RelatedAyahs, a => Assert.Null(a.Othmany18_win));

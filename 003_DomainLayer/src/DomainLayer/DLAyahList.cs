@@ -69,9 +69,9 @@ namespace DomainLayer
 
         public static List<Ayahs> AyahsByPartOfText(string text)
         {
-            // Unlike the other fields, MadenaAyahOld is matched exactly here, not by Contains, so
-            // a fragment of that text alone finds nothing.
-            List<Ayahs> items = new MdfDContextService().Ayahs.Where(x => x.SearchText.Contains(text) || x.Othmany18_win.Contains(text) || x.DictationNormal.Contains(text) || x.DictationNormalNoMatch.Contains(text) || x.PureOthmany.Contains(text) || x.MadenaAyahNew.Contains(text) || (x.MadenaAyahOld == text)).OrderBy(x => x.SurahID).ThenBy(x => x.AyahNumber).ToList();
+            // Every text field, MadenaAyahOld included, is matched by Contains, so a fragment of
+            // any of them finds its verse.
+            List<Ayahs> items = new MdfDContextService().Ayahs.Where(x => x.SearchText.Contains(text) || x.Othmany18_win.Contains(text) || x.DictationNormal.Contains(text) || x.DictationNormalNoMatch.Contains(text) || x.PureOthmany.Contains(text) || x.MadenaAyahNew.Contains(text) || x.MadenaAyahOld.Contains(text)).OrderBy(x => x.SurahID).ThenBy(x => x.AyahNumber).ToList();
             foreach (Ayahs item in items)
             {
                 if (item.MadenaAyahOld.Length > 0)

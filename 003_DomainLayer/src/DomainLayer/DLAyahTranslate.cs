@@ -13,11 +13,12 @@ namespace DomainLayer
     {
 
         /// <summary>
-        /// Holds the result of the most recent call only. Each method assigns a new list here
-        /// before filling it, so a list returned by an earlier call is not altered by a later one.
-        /// Concurrent calls share this one field.
+        /// Holds the result of the most recent call on this thread only. Each method assigns a new
+        /// list here before filling it, so a list returned by an earlier call is not altered by a
+        /// later one, and calls on other threads have lists of their own.
         /// </summary>
-        public static List<ITranslate> Translates { get; set; }
+        public static List<ITranslate> Translates { get => _translates; set => _translates = value; }
+        [System.ThreadStatic] static List<ITranslate> _translates;
         /// <summary>
         /// Returns every verse of the chosen table, sorted by chapter and then by verse. transID 1
         /// and any ID outside 1–65 (including 0 and negatives) both read Translate_Arabic.
@@ -697,11 +698,11 @@ namespace DomainLayer
             return Translates.Count > 0 ? Translates[0] : new Translate() { AyahNumber = ayahNumber, SurahID = surahNumber, Name = " ", Hamish = " ", Trans = " "};
         }
         /// <summary>
-        /// One context instance is created when the class is first used and shared by every call
-        /// and thread. Static initialization runs before any static method body, so the switches
-        /// above always see it assigned.
+        /// One context instance per thread, created on the thread's first call and shared by its
+        /// later calls, since a context can't run two queries at once.
         /// </summary>
-        public static MdfDContextService MdfDContext = new MdfDContextService();
+        public static MdfDContextService MdfDContext => _mdfDContext ?? (_mdfDContext = new MdfDContextService());
+        [System.ThreadStatic] static MdfDContextService _mdfDContext;
 
     }
 

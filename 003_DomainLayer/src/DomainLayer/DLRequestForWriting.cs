@@ -7,14 +7,15 @@ namespace DomainLayer
     {
         /// <summary>
         /// Fills RelatedAyahs and RelatedSurah on the request. The Quran verses are added only when
-        /// the edition is found in the cache. Surah and ayah numbers are 1-based and inclusive.
+        /// the request asks for them and the edition is found in the cache. Surah and ayah numbers
+        /// are 1-based and inclusive.
         /// </summary>
         public static void ProcessRequest(RequestForWriting request)
         {
             List<Ayahs> ayahsList = new List<Ayahs>();
             
             Moshafs select_Moshaf = DLMoshafs.GetMoshaf(request.MoshafID);
-            if (select_Moshaf != null)
+            if (select_Moshaf != null && request.InsertQuran)
             {
                 // Assumes the surah list is loaded in ID order, so surah N sits at index N-1.
                 Surahs select_Surah = DLSurahList.Surahs[request.SurahNumber - 1];

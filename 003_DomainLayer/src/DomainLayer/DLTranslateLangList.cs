@@ -19,8 +19,8 @@ namespace DomainLayer
         }
 
         /// <summary>
-        /// Uses the ID as a 1-based position in a list ordered by Sort, so this only holds when
-        /// Sort order matches the IDs.
+        /// Finds the language by its ID, whatever its place in the list ordered by Sort; null when
+        /// no language has that ID.
         /// </summary>
         public static TranslateLangs GetTranslateLang(int translateLangID)
         {
@@ -29,7 +29,7 @@ namespace DomainLayer
                 return null;
             }
 
-            return TranslateLangs[translateLangID - 1];
+            return TranslateLangs.FirstOrDefault(x => x.ID == translateLangID);
         }
     }
 }

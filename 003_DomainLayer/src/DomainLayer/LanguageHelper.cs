@@ -73,7 +73,7 @@ namespace DomainLayer
 
                         langString.IsDefault = (isDefault.ToLower() == "yes") ? true : false;
                     }
-                    else if (newLine.Contains("#"))
+                    else if (newLine.StartsWith("#"))
                     {
                         int id = -1;
                         if (int.TryParse(newLine.Replace("#", "").Trim(), out id))
