@@ -53,6 +53,7 @@ namespace QuranWord
                 {
                     SelectedColor = cd.Color;
                 }
+                cd.Dispose();
             }
         }
 
@@ -63,22 +64,26 @@ namespace QuranWord
         private void DrawColor(bool drawFullsize = true)
         {
             Bitmap bitmap = new Bitmap(this.Width - 4, this.Height - 4);
-            Graphics g = Graphics.FromImage(bitmap);
+            using (Graphics g = Graphics.FromImage(bitmap))
+            using (SolidBrush black = new SolidBrush(Color.Black), colour = new SolidBrush(_selectedColor))
+            {
+                int space = 2;
+                // While hovered the circle is drawn with a wider margin, so it appears to shrink
+                // under the pointer and grows back on leave.
+                if (!drawFullsize) space = 6;
 
-            int space = 2;
-            // While hovered the circle is drawn with a wider margin, so it appears to shrink under
-            // the pointer and grows back on leave.
-            if (!drawFullsize) space = 6;
+                g.SmoothingMode = SmoothingMode.HighQuality;
+                // A black disc with the chosen colour one pixel inside it gives a thin black
+                // outline, e.g. 24x24 bitmap at full size: outer 22x22 at (1,1), inner 20x20 at
+                // (2,2).
+                g.FillEllipse(black, space / 2, space / 2, bitmap.Width - space, bitmap.Height - space);
+                g.FillEllipse(colour, space / 2 + 1, space / 2 + 1, bitmap.Width - space - 2, bitmap.Height - space - 2);
+            }
 
-            g.SmoothingMode = SmoothingMode.HighQuality;
-            // A black disc with the chosen colour one pixel inside it gives a thin black outline,
-            // e.g. 24x24 bitmap at full size: outer 22x22 at (1,1), inner 20x20 at (2,2).
-            g.FillEllipse(new SolidBrush(Color.Black), space / 2, space / 2, bitmap.Width - space, bitmap.Height - space);
-            g.FillEllipse(new SolidBrush(_selectedColor), space / 2 + 1, space / 2 + 1, bitmap.Width - space - 2, bitmap.Height - space - 2);
-
-            // A new bitmap is created on every repaint and the old Image is replaced without being
-            // disposed.
+            // A new bitmap is created on every repaint; the one it replaces is disposed.
+            Image old = this.Image;
             this.Image = bitmap;
+            old?.Dispose();
         }
     }
 }

@@ -433,8 +433,9 @@ namespace QuranWord
             QWRegistery.FrmQuran_InsertBreakBetweenAyahs = InsertBreakBetweenAyahs;
 
             SetInsertBreakButtonLayout();
-            // Rebuilds the surah so the break setting and the stored bounds match the new layout.
-            if (SelectedMoshaf != null) LoadSurah(SelectedMoshaf, CurrentSurahIndex);
+            // Rebuilds the surah so the break setting and the stored bounds match the new layout;
+            // before any surah is opened (CurrentSurahIndex 0) only the setting changes.
+            if (SelectedMoshaf != null && CurrentSurahIndex != 0) LoadSurah(SelectedMoshaf, CurrentSurahIndex);
         }
         
         void SetInsertBreakButtonLayout()
@@ -449,7 +450,7 @@ namespace QuranWord
 
             SetShowAyahsNumberButtonLayout();
             // Rebuilds for the same reason as the break toggle; numbers change every later offset.
-            if (SelectedMoshaf != null) LoadSurah(SelectedMoshaf, CurrentSurahIndex);
+            if (SelectedMoshaf != null && CurrentSurahIndex != 0) LoadSurah(SelectedMoshaf, CurrentSurahIndex);
         }
       
         void SetShowAyahsNumberButtonLayout()
@@ -725,9 +726,9 @@ namespace QuranWord
 
         private void tsmiCopy_Click(object sender, EventArgs e)
         {
-            // Copies plain text only; the copy-with-style handlers use RichTextBox.Copy to keep
-            // the per-run fonts.
-            Clipboard.SetText(txtQuran.Text.Trim());
+            // Copies the selection as plain text only; the copy-with-style handlers use
+            // RichTextBox.Copy to keep the per-run fonts.
+            Clipboard.SetText(txtQuran.SelectedText.Trim());
         }
 
         private void tsmiCopyWithStyle_Click(object sender, EventArgs e)
@@ -794,6 +795,8 @@ namespace QuranWord
         /// </summary>
         void onFnishedSearch(List<SearchResult> result)
         {
+            // A window closed while its search ran has lost its handle, and takes no results.
+            if (!this.IsHandleCreated) return;
             if (this.InvokeRequired)
             {
                 this.Invoke(new DTLFinishSearch(onFnishedSearch), new object[] { result });

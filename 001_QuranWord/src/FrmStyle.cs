@@ -176,6 +176,7 @@ namespace QuranWord
             try
             {
                 Font f1 = new Font(selectedFont, 12);
+                f1.Dispose();
                 if (FontHelper.AllFontName.Contains(selectedFont) == false)
                 {
                     throw new Exception();
@@ -263,6 +264,7 @@ namespace QuranWord
                         break;
                 }
             }
+            frm.Dispose();
         }
 
 

@@ -89,6 +89,7 @@ namespace QuranWord
                         if (currentID == lastID)
                         {
                             SelectQuranMoshafItem(item);
+                            SetQuickAccessEnability(_ribbon.galleryQuranMoshaf.SelectedItemIndex != 0);
                             return;
                         }
                     }
@@ -336,10 +337,10 @@ namespace QuranWord
             if (request.FirstAyahNumber != request.LastAyahNumber)
             {
                 // The first ayah list holds one item per ayah, so its count is the surah length.
-                // For example, with 7 items and LastAyahNumber 9, 8 > 7 gives "7". With
-                // LastAyahNumber 5, 4 > 7 is false and "5" is kept.
+                // For example, with 7 items and LastAyahNumber 8, 8 > 7 gives "7". With
+                // LastAyahNumber 5, 5 > 7 is false and "5" is kept.
                 _ribbon.comboBoxLastAyatNumber.Text =
-                          request.LastAyahNumber - 1 > _ribbon.comboBoxFirstAyatNumber.Items.Count
+                          request.LastAyahNumber > _ribbon.comboBoxFirstAyatNumber.Items.Count
                                                      ? _ribbon.comboBoxFirstAyatNumber.Items.Count.ToString()
                                                      : request.LastAyahNumber.ToString();
             }

@@ -7,17 +7,15 @@ namespace QuranWord
     {
         public static void InitializeApplication()
         {
-          
-            // The data directory must be set before loading, since the data layer reads its files
-            // from there.
-            SetAppliationDirectory();
-            LoadAllData();
-            // The ribbon is built after all data and fonts are loaded.
-            QWRibbon.InitializeRibbon();
-            LocalRegistery.Sync();
-
             try
             {
+                // The data directory must be set before loading, since the data layer reads its
+                // files from there.
+                SetAppliationDirectory();
+                LoadAllData();
+                // The ribbon is built after all data and fonts are loaded.
+                QWRibbon.InitializeRibbon();
+                LocalRegistery.Sync();
             }
             catch (Exception ex)
             {

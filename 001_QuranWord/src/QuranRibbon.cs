@@ -481,11 +481,12 @@ namespace QuranWord
             }
         }
         /// <summary>
-        /// For a right-to-left translation, "AfterEachAyat" is put back at index 0 and the saved
-        /// new-line state is restored. For any other translation, the new-line state is saved and
-        /// then turned off, and index 0 is removed. The new-line step runs before the removal
-        /// because both steps decide by item count. Nothing happens when the first translation
-        /// item, index 0, is selected.
+        /// For a right-to-left translation, "AfterEachAyat" is put back at index 0 when it is
+        /// missing and the saved new-line state is restored. For any other translation, the
+        /// new-line state is saved (unless an earlier one already turned it off) and then turned
+        /// off, and index 0 is removed. The new-line step runs before the removal because both
+        /// steps decide by item count. Nothing happens when the first translation item, index 0,
+        /// is selected.
         /// </summary>
         private void CorrectTranslatePositionItemsForLeftToRightTranlate()
         {
@@ -495,7 +496,7 @@ namespace QuranWord
             {
                 toggleButtonNewLine.Enabled = true;
 
-                if (dropDownTranslatePosition.Items.Count == 3)
+                if ((string)dropDownTranslatePosition.Items[0].Tag != "AfterEachAyat")
                 {
                     RibbonDropDownItem item0 = Factory.CreateRibbonDropDownItem();
                     item0.Label = LanguageHelper.GetText(120);
@@ -513,8 +514,10 @@ namespace QuranWord
             {
 
                 // Saves the user's new-line choice so that picking a right-to-left translation
-                // again can restore it.
-                newLineSaveStatus = toggleButtonNewLine.Checked;
+                // again can restore it. A left-to-right translation before this one has already
+                // disabled and cleared the toggle, and the choice saved then stands.
+                if (toggleButtonNewLine.Enabled)
+                    newLineSaveStatus = toggleButtonNewLine.Checked;
 
                 if (toggleButtonNewLine.Checked == true)
                 {
@@ -648,7 +651,7 @@ namespace QuranWord
             catch
             {
                 MessageBox.Show(LanguageHelper.GetText(222));
-                comboBoxFirstAyatNumber.Text = "1";
+                comboBoxLastAyatNumber.Text = comboBoxFirstAyatNumber.Text;
             }
         }
 

@@ -115,6 +115,18 @@ namespace QuranWord.Tests
                 Assert.False(ReplaceAyaHelper.FindAndReplace(story, Ayah(1, 1).MadenaAyahOld, "QCF_P001", "x", null, false, false, 1, (int)Moshafs.MoshafType.MadenaOld));
             });
             Assert.Equal("\uFD3F" + Ayah(112, 1).DictationNormal + "\uFD3E x " + Ayah(114, 3).DictationNormal, Text);
+
+            // A text of 250 characters or more is written whole, piece by piece.
+            string longText = string.Concat(Enumerable.Range(0, 26).Select(n => (char)('a' + n) + "123456789"));
+            NewDocument();
+            Run(() =>
+            {
+                Word.Selection.TypeText("\uFD3F" + Ayah(112, 1).Othmany18_win + "\uFD3E");
+                Assert.True(ReplaceAyaHelper.FindAndReplace(Word.ActiveDocument.Content, Ayah(112, 1).Othmany18_win, null, longText, null, false, false, 1, (int)Moshafs.MoshafType.Othmany));
+            });
+            Assert.Equal("\uFD3F" + longText + "\uFD3E", Text);
+            // A verse copied with its number is found without it.
+            Assert.Equal(2, ReplaceAyaHelper.GetListAyaNewFontFromListAya(new List<string> { Ayah(112, 2).Othmany18_win + "٢" }, 2).Single().AyahNumber);
         }
 
         [Fact]

@@ -53,7 +53,19 @@ namespace QuranWord.Tests
         public void WindowShowsEachSurahInEachEdition()
         {
             QWRegistery.FrmQuran_BackColor = Color.Beige;
-            Run(() => FrmQuran.OpenForm?.Close());
+            Run(() =>
+            {
+                // Before a surah is opened the toggles only change their settings.
+                FrmQuran.OpenForm?.Close();
+                R.galleryQuranMoshaf.PerformSelect(1);
+                R.btnQuran.PerformClick();
+                Click(FrmQuran.OpenForm, "tsbtnShowAyahsNumber");
+                Click(FrmQuran.OpenForm, "tsbtnInsertBreakBetweenAyahs");
+                Enter(FrmQuran.OpenForm, "tsTxtAyahNumber", "2");
+                Assert.Equal("", Quran(FrmQuran.OpenForm).Text);
+                Click(FrmQuran.OpenForm, "tsbtnShowAyahsNumber");
+                Click(FrmQuran.OpenForm, "tsbtnInsertBreakBetweenAyahs");
+            });
             var frm = Open();
             Run(() =>
             {

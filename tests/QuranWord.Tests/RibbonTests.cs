@@ -71,9 +71,16 @@ namespace QuranWord.Tests
             Run(() =>
             {
                 int arabic = R.galleryLang.Items.FindIndex(i => i.Label == "Arabic");
+                // The reload sets the quick access by the saved edition, as picking it does.
+                R.galleryQuranMoshaf.PerformSelect(1);
+                R.checkBoxInsertAyah.PerformClick();
                 R.galleryLang.PerformSelect(arabic);
+                bool quickAccess = R.toggleButtonBrackets.Enabled && R.toggleButtonAyahAddress.Enabled;
+                R.checkBoxInsertAyah.PerformClick();
+                R.toggleButtonNewLine.Checked = QWRegistery.InsertNewLine;
                 try
                 {
+                    Assert.True(quickAccess);
                     Assert.Equal("Arabic", QWRegistery.SelectedLanguage);
                     Assert.Equal("القرآن الكريم", R.tabQuran.Label);
                     Assert.Equal("المصحف", R.grpQuranMoshaf.Label);
@@ -91,6 +98,20 @@ namespace QuranWord.Tests
                 Assert.Equal("Quran Word", R.tabQuran.Label);
                 Assert.Equal("Al-Fatihah", R.comboBoxSurah.Items[0].Label);
             });
+        }
+
+        /// <summary>Closes the next message box, from inside its own loop, as a user would.</summary>
+        static void CloseMessageBox()
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box == null) return;
+                timer.Stop();
+                box.Close();
+            };
+            timer.Start();
         }
 
         [Fact]
@@ -127,6 +148,14 @@ namespace QuranWord.Tests
                 Assert.Equal("5", R.comboBoxLastAyatNumber.Text);
                 var request = R.GetRequest();
                 Assert.Equal(new[] { 114, 3, 5 }, new[] { request.SurahNumber, request.FirstAyahNumber, request.LastAyahNumber });
+                // A last verse that is not a number goes back to the first, which stays.
+                CloseMessageBox();
+                R.comboBoxLastAyatNumber.PerformTextChanged("abc");
+                Assert.Equal(("3", "3"), (R.comboBoxFirstAyatNumber.Text, R.comboBoxLastAyatNumber.Text));
+
+                // A request shown in the ribbon keeps to its surah's end.
+                QWRibbon.SetRequestInRibbon(new Mdf.RequestForWriting { SurahNumber = 112, FirstAyahNumber = 2, LastAyahNumber = 5 });
+                Assert.Equal(("2", "4"), (R.comboBoxFirstAyatNumber.Text, R.comboBoxLastAyatNumber.Text));
             });
         }
 

@@ -95,7 +95,15 @@ namespace QuranWord.Tests
                 Assert.Equal((QWRegistery.TransFontName, 14f), (font.Name, font.Size));
             });
             Assert.Equal($"{verse(1)} {ur(1)} {verse(2)} {ur(2)}", Text);
-            Run(() => Choose(1, 0, "ikhlas", 1, 1));
+
+            // Another right-to-left translation with new lines on keeps each position once.
+            Run(() =>
+            {
+                Choose(1, 13, "ikhlas", 1, 2, newLine: true);
+                R.galleryQuranTranslate.PerformSelect(8);
+                Assert.Equal(new[] { "AfterEachAyat", "AfterAllAyats", "AfterAllAyatsInNewLine" }, R.dropDownTranslatePosition.Items.Select(i => (string)i.Tag));
+                Choose(1, 0, "ikhlas", 1, 1);
+            });
         }
 
         [Fact]

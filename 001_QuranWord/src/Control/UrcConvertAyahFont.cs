@@ -133,10 +133,10 @@ namespace QuranWord.Control
                     List<AyaWithMTN> listOfAyaWithMTN = ReplaceAyaHelper.GetListAyaWithMTNFromListOfAyaMTN(ReplaceAyaHelper.GetListAyaWithMTNFromText(storyRange.Text));
 
                     // Maximum is set through Invoke because this runs on the worker thread; it is
-                    // the total aya count across all references found in this story.
+                    // the total aya count across all references found in the stories so far.
                     if (progressBar1.Parent.InvokeRequired)
                     {
-                        maxValue = ReplaceAyaHelper.CountAyaWithMTNItem(listOfAyaWithMTN);
+                        maxValue += ReplaceAyaHelper.CountAyaWithMTNItem(listOfAyaWithMTN);
                         progressBar1.Parent.Invoke((MethodInvoker)(() => { progressBar1.Maximum = maxValue; }));
                         progressBar1.Minimum = 0;
                     }
@@ -200,7 +200,10 @@ namespace QuranWord.Control
                                     convertSuccessful = true;
 
                             }
-                            catch { }
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.Message);
+                            }
                             // Cancellation is checked after each replacement; the bar is reset to
                             // zero and the method returns without touching later stories.
                             if (backgroundWorker1.CancellationPending)
@@ -261,11 +264,13 @@ namespace QuranWord.Control
                     {
                         if (!startConvert)
                             return;
-                        progress++;
-                        backgroundWorker1.ReportProgress(progress);
 
                         if (isMainStoryTextStory)
+                        {
+                            progress++;
+                            backgroundWorker1.ReportProgress(progress);
                             AppendLabel(LanguageHelper.GetText(251) + "(" + progress.ToString() + " / " + getAllNewAyaFont.Count.ToString() + ")");
+                        }
 
 
                         if (getAllNewAyaFont[i] != null)
@@ -304,6 +309,7 @@ namespace QuranWord.Control
                             catch (Exception ex)
                             {
                                 string message = ex.Message;
+                                MessageBox.Show(message);
                             }
                             if (backgroundWorker1.CancellationPending)
                             {
@@ -402,7 +408,10 @@ namespace QuranWord.Control
                                 if (ReplaceAyaHelper.FindAndReplace(storyRange, getAllNewWordsFont[i].SearchWord, getAllNewWordsFont[i].SearchWordFont, newAyahText, newAyahFont, chkHighlight.Checked, true, moshafTypeIndex, (int)getAllNewWordsFont[i].SearchMoshafType))
                                     convertSuccessful = true;
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show(ex.Message);
+                        }
                         if (backgroundWorker1.CancellationPending)
                         {
                             e.Cancel = true;
@@ -465,7 +474,7 @@ namespace QuranWord.Control
         private void btnStopConvert_Click(object sender, EventArgs e)
         {
             startConvert = false;
-            if (!backgroundWorker1.IsBusy)
+            if (backgroundWorker1.IsBusy)
                 backgroundWorker1.CancelAsync();
         }
         /// <summary>

@@ -17,9 +17,9 @@ namespace QuranWord.Class.Helper
     {
         /// <summary>
         /// Writes textReplaceWith over the first match of textFind in range. Texts shorter than 250
-        /// characters go in one Find call. Longer texts are written in 250-character pieces that
-        /// jump from one "{i}" marker to the next. The return value is the result of the last
-        /// Execute call only.
+        /// characters go in one Find call. Longer texts first turn the match into the marker "{1}",
+        /// then are written in 250-character pieces, each followed by the next "{i}" marker but the
+        /// last. The return value is the result of the last Execute call only.
         /// </summary>
         public static bool FindAndReplace(Range range, string textFind, string fontFind, string textReplaceWith, string fontReplaceWith, bool highlight, bool word, int moshafTypeReplaceWith, int moshafTypeFind)
         {
@@ -50,7 +50,7 @@ namespace QuranWord.Class.Helper
             {
                 try
                 {
-                    range.Find.Replacement.Font.Name = fontReplaceWith;
+                    range.Find.Replacement.Font.NameBi = fontReplaceWith;
                 }
                 catch { }
             }
@@ -90,9 +90,12 @@ namespace QuranWord.Class.Helper
             }
             else
             {
-                for (int i = 1; i < replaceTimes; i++)
+                range.Find.Text = textFind.Trim();
+                range.Find.Replacement.Text = "{1}";
+                successReplace = range.Find.Execute(Replace: WdReplace.wdReplaceOne);
+                for (int i = 1; i <= replaceTimes; i++)
                 {
-                    lastReplcedPart = textReplaceWith.Substring((i - 1) * 250 + 1, 250);
+                    lastReplcedPart = textReplaceWith.Substring((i - 1) * 250, Math.Min(250, textReplaceWith.Length - (i - 1) * 250));
                     if (i < replaceTimes)
                         lastReplcedPart = lastReplcedPart + "{" + (i + 1) + "}";
                     range.Find.Text = "{" + i + "}";
@@ -895,8 +898,8 @@ namespace QuranWord.Class.Helper
             foreach (var oldAya in listAya)
             {
                 List<Ayahs> listofAya = new List<Ayahs>();
-                listofAya = QWAyahList.GetAyahsByPartOfText(oldAya.Replace(@"[\d]", ""));
-                if (listofAya != null)
+                listofAya = QWAyahList.GetAyahsByPartOfText(Regex.Replace(oldAya, @"[\d]", ""));
+                if (listofAya.Count > 0)
                 {
                     // Only the first verse matching the partial text is used.
                     ayaNewFontList.Add(listofAya.First());
