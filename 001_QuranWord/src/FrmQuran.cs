@@ -302,7 +302,7 @@ namespace QuranWord
                 var ayahText = ayah.DictationNormal;
 
                 // The moshaf ID is cast to MoshafType to pick which stored text, and which font,
-                // each edition uses. The KingFahad types take a font per ayah.
+                // each edition uses. The Madina types take a font per ayah.
                 switch ((Moshafs.MoshafType)moshaf.ID)
                 {
                     case Moshafs.MoshafType.Dictation:

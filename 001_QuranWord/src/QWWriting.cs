@@ -1,7 +1,6 @@
 using DomainLayer;
 using Microsoft.Office.Interop.Word;
 using QuranWord.Mdf;
-using System.Linq;
 using System.Windows.Forms;
 
 namespace QuranWord
@@ -38,8 +37,7 @@ namespace QuranWord
             if (translate != null) request.IsTranslateRightToLeft = translate.IsRightToLeft;
 
             bool writeAyahs = request.InsertQuran && request.InsertAyah;
-            // Each verse is written once.
-            var ayahs = request.RelatedAyahs.GroupBy(a => a.AyahNumber).Select(g => g.First()).ToList();
+            var ayahs = request.RelatedAyahs;
             bool afterEach = request.TranslatePosition == TranslatePositions.AfterEachAyat || request.TranslatePosition == TranslatePositions.AfterEachAyatInNewLine;
             bool translationInNewLine = request.TranslatePosition == TranslatePositions.AfterEachAyatInNewLine || request.TranslatePosition == TranslatePositions.AfterAllAyatsInNewLine;
 

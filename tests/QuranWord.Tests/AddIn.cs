@@ -114,13 +114,17 @@ namespace QuranWord.Tests
         /// Answers the next dialog of that type from inside its own loop, as a user would; call it on
         /// the windows' thread before the click that opens the dialog.
         /// </summary>
-        public static void OnDialog<T>(Action<T> answer) where T : Forms.Form
+        public static void OnDialog<T>(Action<T> answer) where T : Forms.Form =>
+            OnDialog(form => form is T, form => answer((T)form));
+
+        /// <summary>The same for the next dialog that matches, such as Mono's message box.</summary>
+        public static void OnDialog(Func<Forms.Form, bool> matches, Action<Forms.Form> answer)
         {
             var timer = new Forms.Timer { Interval = 50 };
             bool answered = false;
             timer.Tick += (sender, e) =>
             {
-                T dialog = Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                Forms.Form dialog = Forms.Application.OpenForms.Cast<Forms.Form>().FirstOrDefault(f => f.Visible && matches(f));
                 // A tick may still come while the answer runs a dialog of its own.
                 if (dialog == null || answered) return;
                 answered = true;

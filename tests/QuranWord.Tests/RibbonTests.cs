@@ -100,20 +100,6 @@ namespace QuranWord.Tests
             });
         }
 
-        /// <summary>Closes the next message box, from inside its own loop, as a user would.</summary>
-        static void CloseMessageBox()
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (sender, e) =>
-            {
-                var box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box == null) return;
-                timer.Stop();
-                box.Close();
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void SurahIsFoundByNameAndTheRangeFollowsIt()
         {
@@ -149,7 +135,7 @@ namespace QuranWord.Tests
                 var request = R.GetRequest();
                 Assert.Equal(new[] { 114, 3, 5 }, new[] { request.SurahNumber, request.FirstAyahNumber, request.LastAyahNumber });
                 // A last verse that is not a number goes back to the first, which stays.
-                CloseMessageBox();
+                OnDialog(form => form.GetType().Name == "MessageBoxForm", box => box.Close());
                 R.comboBoxLastAyatNumber.PerformTextChanged("abc");
                 Assert.Equal(("3", "3"), (R.comboBoxFirstAyatNumber.Text, R.comboBoxLastAyatNumber.Text));
 
