@@ -46,7 +46,7 @@ namespace DomainLayer
         /// <returns></returns>
         private static _language GetLanguagesFromText(string text)
         {
-            _language langString = new _language();
+            _language language = new _language();
 
             try
             {
@@ -58,20 +58,20 @@ namespace DomainLayer
                 {
                     newLine = newLine.Trim();
                     if (newLine.StartsWith("@LanguageName:"))
-                        langString.LanguageName = newLine.Replace("@LanguageName:", "").Trim();
+                        language.LanguageName = newLine.Replace("@LanguageName:", "").Trim();
                     else if (newLine.StartsWith("@DirectionType:"))
                     {
                         string direction = newLine.Replace("@DirectionType:", "").Trim();
                         // Only "rtl" (case-insensitive) sets right-to-left. Any other value leaves
                         // the default.
                         if (direction.ToLower() == "rtl")
-                            langString.DirectionType = LanguageDirectionTypes.RTL;
+                            language.DirectionType = LanguageDirectionTypes.RTL;
                     }
                     else if (newLine.StartsWith("@IsDefault:"))
                     {
                         string isDefault = newLine.Replace("@IsDefault:", "").Trim();
 
-                        langString.IsDefault = (isDefault.ToLower() == "yes") ? true : false;
+                        language.IsDefault = (isDefault.ToLower() == "yes") ? true : false;
                     }
                     else if (newLine.StartsWith("#"))
                     {
@@ -85,7 +85,7 @@ namespace DomainLayer
                     {
                         if (key != -1)
                         {
-                            langString.Words.Add(key, newLine.Trim());
+                            language.Words.Add(key, newLine.Trim());
                             // Each ID takes exactly one line. Further text lines are skipped until
                             // the next "#" line.
                             key = -1;//=> singular Value
@@ -95,7 +95,7 @@ namespace DomainLayer
                     newLine = reader.ReadLine();
                 }
 
-                return langString;
+                return language;
             }
             catch
             {
