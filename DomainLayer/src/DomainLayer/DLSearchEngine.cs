@@ -43,8 +43,8 @@ namespace DomainLayer
         {
             if(SearchOption.SearchType == SearchTypes.ExactlyTheSame)
             {
-                // A normal-text search treats the whole phrase as one key; ProcessedKeyWords must
-                // already exist.
+                // An exactly-the-same search treats the whole phrase as one key; ProcessedKeyWords
+                // must already exist.
                 SearchOption.ProcessedKeyWords.Add(SearchOption.RawKeyWords);
             }
             else
@@ -56,7 +56,6 @@ namespace DomainLayer
                     splitted_text
                     .Where(word => word.Trim() != "")
                     .Select(word =>Tuple.Create<string,string>(word, SearchOption.RawKeyWords.Item2))
-                    .ToArray()
                     .ToList();
             }
         }
@@ -84,7 +83,7 @@ namespace DomainLayer
             foreach (var key in SearchOption.ProcessedKeyWords)
             {
                 List<Ayahs> currentMatchedAyahs = new List<Ayahs>();
-                var tempKey = (SearchOption.MatchCase) ?  key.Item1 : key.Item1;
+                var tempKey = key.Item1;
                 var tempFont = key.Item2;
 
                 // Fonts beginning with "QCF" use the text-and-font lookup. Any other font, or

@@ -30,7 +30,6 @@ namespace DomainLayer
                 for (int i = 0; i < orginalText.Length; i++)
                 {
                     utfCode = Convert.ToInt32(orginalText[i]);
-                    string String = orginalText[i].ToString();
                     // Code points are decimal. For example, 1569 to 1594 covers hamza through
                     // ghain, and 48 to 57 are the digits 0 to 9.
                     if (
