@@ -26,7 +26,8 @@ public class LangString
     public string Code { get; set; }
 
     /// <summary>
-    /// Text direction of an interface language, used by Language.DirectionType.
+    /// Text direction of an interface language, with the same members as the namespace's
+    /// LanguageDirectionTypes, which Language.DirectionType and the layers above use.
     /// </summary>
     public enum LanguageDirectionTypes
     {

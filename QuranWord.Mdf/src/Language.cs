@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Drawing;
-using static QuranWord.Mdf.LangString;
 
 namespace QuranWord.Mdf;
 
@@ -20,10 +19,7 @@ public class Language
 
     public string LanguageName { get; set; }
     public LanguageDirectionTypes DirectionType { get; set; }
-    /// <summary>
-    /// Despite the name, this holds a loaded Image rather than a file name.
-    /// </summary>
-    public Image LogoFileName { get; set; }
+    public Image Logo { get; set; }
     public bool IsDefault { get; set; }
     public Dictionary<int, string> Words { get; set; }
 }
