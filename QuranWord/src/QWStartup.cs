@@ -21,10 +21,10 @@ namespace QuranWord
             {
                 // Writes to the Windows Application event log under the source "Quran Word" with
                 // event ID 4444 and category 1, logged at Information level.
-                using (var eventSourceCounter = new System.Diagnostics.EventLog("Application"))
+                using (var eventLog = new System.Diagnostics.EventLog("Application"))
                 {
-                    eventSourceCounter.Source = "Quran Word";
-                    eventSourceCounter.WriteEntry(ex.Message + "\r\n" + ex.Source + "\r\n" + ex.StackTrace
+                    eventLog.Source = "Quran Word";
+                    eventLog.WriteEntry(ex.Message + "\r\n" + ex.Source + "\r\n" + ex.StackTrace
                         , System.Diagnostics.EventLogEntryType.Information, 4444, 1);
 
                 }

@@ -64,7 +64,6 @@ namespace QuranWord
             for (int j = 0; j < orginalText.Length; j++)
             {
                 i = System.Convert.ToInt32(orginalText[j]);
-                string charCode = orginalText[j].ToString();
                 //Store Arabic Alphabet
                 if (i >= 1569 & i <= 1577 || i >= 1578 & i <= 1594 || i >= 1600 & i <= 1618 || i >= 48 & i <= 57 || i == 1632 || i == 1649 || i == 32)
                 {
@@ -104,7 +103,6 @@ namespace QuranWord
                 for (int j = 0; j < orginalText.Length; j++)
                 {
                     i = System.Convert.ToInt32(orginalText[j]);
-                    string charCode = orginalText[j].ToString();
                     //Store Arabic Alphabet
                     if (i >= 1569 & i <= 1577 ||
                         i >= 1578 & i <= 1594 ||
@@ -153,12 +151,11 @@ namespace QuranWord
         public static string GetAyatNumber(string number)
         {
             string tempResult = "";
-            string num = number;
-            for (int j = 0; j < num.Length; j++)
+            for (int j = 0; j < number.Length; j++)
             {
-                char x = num[j];
-                int U = System.Convert.ToInt32(x.ToString());
-                int c = 1632 + U;
+                char x = number[j];
+                int digit = System.Convert.ToInt32(x.ToString());
+                int c = 1632 + digit;
                 tempResult += System.Convert.ToChar(c).ToString();
             }
             return tempResult;
