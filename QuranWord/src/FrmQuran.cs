@@ -270,7 +270,7 @@ namespace QuranWord
             {
                 surahText.AppendLine("بِسۡمِ ٱللَّهِ ٱلرَّحۡمَٰنِ ٱلرَّحِيمِ");
 
-                if (moshaf.ID == 3)
+                if (moshaf.ID == (int)Moshafs.MoshafType.MadenaOld)
                 {
                     // The font is set at the end of the text before appending, so the appended run
                     // takes this font.
@@ -279,7 +279,7 @@ namespace QuranWord
                     richTextQuran.SelectionFont = new Font("QCF_P001", int.Parse(LocalRegistery.AyahFontSize));
                     richTextQuran.AppendText(@"ﭑ ﭒ ﭓ ﭔ");
                 }
-                else if (moshaf.ID == 4)
+                else if (moshaf.ID == (int)Moshafs.MoshafType.MadenaNew)
                 {
                     richTextQuran.SelectionStart = richTextQuran.TextLength;
                     richTextQuran.SelectionLength = 7;
@@ -326,7 +326,7 @@ namespace QuranWord
                         break;
                 }
 
-                if (moshaf.ID == 1 || moshaf.ID == 2)
+                if (moshaf.ID == (int)Moshafs.MoshafType.Othmany || moshaf.ID == (int)Moshafs.MoshafType.Dictation)
                 {
                     // The number is appended to the ayah text itself on this path, so it counts in
                     // the ayah's length.
@@ -384,7 +384,7 @@ namespace QuranWord
                 ayahNumber++;
             }
 
-            if (moshaf.ID == 1 || moshaf.ID == 2)
+            if (moshaf.ID == (int)Moshafs.MoshafType.Othmany || moshaf.ID == (int)Moshafs.MoshafType.Dictation)
             {
                 txtQuran.Font = new Font(font, int.Parse(LocalRegistery.AyahFontSize));
                 txtQuran.SelectionFont = new Font(font, int.Parse(LocalRegistery.AyahFontSize));
@@ -539,7 +539,7 @@ namespace QuranWord
             // number, as a per-ayah offset between stored bounds and control positions. An exact
             // match on one ayah stops the scan. Otherwise every ayah whose start, end or whole
             // span overlaps the selection is collected.
-            if (SelectedMoshaf.ID == 1 || SelectedMoshaf.ID == 2)
+            if (SelectedMoshaf.ID == (int)Moshafs.MoshafType.Othmany || SelectedMoshaf.ID == (int)Moshafs.MoshafType.Dictation)
             {
                 foreach (AyahBound ayahBound in CurrentSurahAyahsBounds)
                 {
@@ -671,7 +671,7 @@ namespace QuranWord
 
                 txtQuran.Focus();
 
-                if (SelectedMoshaf.ID == 1 || SelectedMoshaf.ID == 2)
+                if (SelectedMoshaf.ID == (int)Moshafs.MoshafType.Othmany || SelectedMoshaf.ID == (int)Moshafs.MoshafType.Dictation)
                 {
                     if (InsertBreakBetweenAyahs)
                     {
@@ -821,7 +821,7 @@ namespace QuranWord
             // For moshaf IDs 3 and 4 the key is passed as typed, with the search box's font name.
             // For the others it is normalized with Tools.GetPureArabicNoMatch unless MatchCase is
             // on.
-            if(SelectedMoshaf.ID == 3 || SelectedMoshaf.ID == 4)
+            if(SelectedMoshaf.ID == (int)Moshafs.MoshafType.MadenaOld || SelectedMoshaf.ID == (int)Moshafs.MoshafType.MadenaNew)
                 searchOption.RawKeyWords = new Tuple<string, string>(tsTxtSearchKey.Text.Trim(), tsTxtSearchKey.RichTextBoxControl.SelectionFont.Name);
             else searchOption.RawKeyWords = MatchCase? new Tuple<string, string>(tsTxtSearchKey.Text.Trim(), tsTxtSearchKey.RichTextBoxControl.SelectionFont.Name) : new Tuple<string, string>(Tools.GetPureArabicNoMatch(tsTxtSearchKey.Text.Trim()), tsTxtSearchKey.RichTextBoxControl.SelectionFont.Name);
             return searchOption;
