@@ -235,13 +235,10 @@ namespace QuranWord
             if (moshaf != null)
             {
                 SetMoshafMenuLayoutAccordingToSlelectedMoshaf(quranMoshafID);
-                if (moshaf != null)
-                {
-                    LoadSurah(moshaf, surahIndex);
-                    ColorizeSelectedSurahNode(surahIndex - 1);
-                    // Scrolls the tree so the surah opened from a search result is visible.
-                    tvSurah.Nodes[surahIndex - 1].EnsureVisible();
-                }
+                LoadSurah(moshaf, surahIndex);
+                ColorizeSelectedSurahNode(surahIndex - 1);
+                // Scrolls the tree so the surah opened from a search result is visible.
+                tvSurah.Nodes[surahIndex - 1].EnsureVisible();
             }
         }
 
@@ -260,9 +257,8 @@ namespace QuranWord
             var ayahs = QWAyahList.GetAyahsBySurah(surahIndex);
             var surahText = new StringBuilder();
 
-            RichTextBox richTextQuran = new RichTextBox();
             txtQuran.Text = "";
-            richTextQuran = txtQuran;
+            RichTextBox richTextQuran = txtQuran;
             string font = LocalRegistery.AyahFontName;
 
             // Surahs 1 and 9 get no opening line, so the first ayah starts at offset 0.
@@ -391,10 +387,6 @@ namespace QuranWord
                 // Bounds were measured on the untrimmed builder. Trim only removes whitespace at
                 // the ends, so inner offsets still line up.
                 txtQuran.Text = surahText.ToString().Trim();
-            }
-            else
-            {
-                txtQuran = richTextQuran;
             }
         }
 
@@ -832,9 +824,9 @@ namespace QuranWord
         /// visible first and DoEvents lets layout place it, so gvResult.Top is current before the
         /// heights are computed from it.
         /// </summary>
-        void ShowSearchControls(bool viability)
+        void ShowSearchControls(bool visible)
         {
-            if(viability == false)
+            if(visible == false)
             {
                 txtQuran.Height = tvSurah.Height = pnlBase.Height - txtQuran.Top - 1;
                 Application.DoEvents();
@@ -843,7 +835,7 @@ namespace QuranWord
             }
             else
             {
-                gvResult.Visible = toolStripBottom.Visible = viability;
+                gvResult.Visible = toolStripBottom.Visible = visible;
                 Application.DoEvents();
                 txtQuran.Height = tvSurah.Height = pnlBase.Height - (gvResult.Top - txtQuran.Top) - 8;
             }
@@ -916,7 +908,6 @@ namespace QuranWord
             // act only when the clamped page differs.
             if (_currentResultPage == pageNumber) return;
             _currentResultPage = pageNumber;
-            var maxPageNumber = DTLSearchResults.GetPageCount(RsultPerPage);
             var pageResult = DTLSearchResults.GetPage(pageNumber, RsultPerPage);
 
             ShowPageNumber();            
@@ -1088,12 +1079,7 @@ namespace QuranWord
 
             if (e.RowIndex > -1)
             {
-                int rowIndex = 0;
-                if (e != null) rowIndex = e.RowIndex;
-
-                if (rowIndex == -1) return;
-
-                DataGridViewRow row = this.gvResult.Rows[rowIndex];
+                DataGridViewRow row = this.gvResult.Rows[e.RowIndex];
                 var searchResult = (row.DataBoundItem as DataRowView).Row["SearchResultObject"] as SearchResult;
                 ShowSearchResult(searchResult);
                 Application.DoEvents();
