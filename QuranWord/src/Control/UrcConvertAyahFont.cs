@@ -308,8 +308,7 @@ namespace QuranWord.Control
                             }
                             catch (Exception ex)
                             {
-                                string message = ex.Message;
-                                MessageBox.Show(message);
+                                MessageBox.Show(ex.Message);
                             }
                             if (backgroundWorker1.CancellationPending)
                             {
@@ -363,7 +362,7 @@ namespace QuranWord.Control
                         progressBar1.Maximum = getAllNewWordsFont.Count;
                         progressBar1.Minimum = 0;
                     }
-                    AppendLabel(LanguageHelper.GetText(251) + "(" + 0.ToString() + " / " + getAllNewWordsFont.Count.ToString() + ")");
+                    AppendLabel(LanguageHelper.GetText(251) + "(0 / " + getAllNewWordsFont.Count.ToString() + ")");
                 }
                 for (int i = 0; i < getAllNewWordsFont.Count; i++)
                 {
@@ -478,18 +477,18 @@ namespace QuranWord.Control
                 backgroundWorker1.CancelAsync();
         }
         /// <summary>
-        /// Character 8 is backspace, so a filled box accepts only deletion.
+        /// A filled box accepts only backspace, that is, deletion.
         /// </summary>
         private void txtRightArc_KeyPress(object sender, KeyPressEventArgs e)
         {
             //only one char allowed, then only backspace
-            if (txtRightArc.Text.Length >= 1 && e.KeyChar != (char)8)
+            if (txtRightArc.Text.Length >= 1 && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
         private void txtLeftArc_KeyPress(object sender, KeyPressEventArgs e)
         {
             //only one char allowed, then only backspace
-            if (txtLeftArc.Text.Length >= 1 && e.KeyChar != (char)8)
+            if (txtLeftArc.Text.Length >= 1 && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
