@@ -54,10 +54,9 @@ namespace QuranWord.Class.Helper
                 }
                 catch { }
             }
-            // textReplaceWith.Length / 250 is integer division, so the rounding never changes it.
-            // For example, 600 characters gives 2, then 3 after the increment. 100 characters
-            // gives 0, and 250 characters gives 1, then 2.
-            replaceTimes = (int)decimal.Round(textReplaceWith.Length / 250, 0);
+            // Integer division: for example, 600 characters gives 2, then 3 after the increment.
+            // 100 characters gives 0, and 250 characters gives 1, then 2.
+            replaceTimes = textReplaceWith.Length / 250;
             if (textReplaceWith.Length / 250 > 0) replaceTimes++;
             range.Find.Forward = true;
             // wdFindContinue wraps the search past the end of range, so a match that lies before
@@ -143,8 +142,8 @@ namespace QuranWord.Class.Helper
             }
             // Example: a 600-character textFind gives 2, then 3 because it is longer than 250. A
             // 250-character text stays at 1, and a 100-character text gives 0.
-            findTimes = (int)decimal.Round(textFind.Length / 250, 0);
-            replaceTimes = (int)decimal.Round(textReplaceWith.Length / 250, 0);
+            findTimes = textFind.Length / 250;
+            replaceTimes = textReplaceWith.Length / 250;
             if (textReplaceWith.Length > 250) replaceTimes++;
             if (textFind.Length > 250) findTimes++;
             // Both texts are short, so a single replace-all does the work.
