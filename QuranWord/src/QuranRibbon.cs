@@ -73,7 +73,6 @@ namespace QuranWord
                 comboBoxLastAyatNumber.Items.Add(item2);
             }
             comboBoxFirstAyatNumber.Text = comboBoxLastAyatNumber.Text = "1";
-            comboBoxLastAyatNumber.Text = comboBoxLastAyatNumber.Text = "1";
         }
         /// <summary>
         /// Clamps the first ayah to the range 1 to the number of items and rebuilds the last-ayah
