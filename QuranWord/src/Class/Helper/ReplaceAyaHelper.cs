@@ -364,7 +364,7 @@ namespace QuranWord.Class.Helper
         public static List<AyaWithMTN> GetListAyaWithMTNFromText(string value)
         {
             List<AyaWithMTN> MTNList = new List<AyaWithMTN>();
-            List<AyaWithMTN> MTNList2 = new List<AyaWithMTN>();
+            List<AyaWithMTN> knownMTNList = new List<AyaWithMTN>();
             string textAya;
             // Splitting on ']' leaves each reference at the end of its piece, after the last '['.
             string[] arrayTextAya = value.Split(']');
@@ -373,19 +373,19 @@ namespace QuranWord.Class.Helper
                 if (item.IndexOf('[') >= 0)
                 {
                     textAya = item.Substring(item.IndexOf('[') + 1);
-                    string[] y = textAya.Replace("سورة", "").Split(':');
+                    string[] nameAndVerses = textAya.Replace("سورة", "").Split(':');
                     // A reference needs exactly one ':'. Anything else is not treated as a
                     // reference.
-                    if (y.Count() == 2)
+                    if (nameAndVerses.Count() == 2)
                     {
                         var ayaFrom = 0;
                         var ayaTo = 0;
                         // With a dash, both numbers have to parse. If the second fails, ayaTo
                         // stays 0 and the reference is taken as the single verse ayaFrom.
-                        if (y[1].Split('-').Count() == 2)
+                        if (nameAndVerses[1].Split('-').Count() == 2)
                         {
-                            if (int.TryParse(y[1].Split('-')[0], out ayaFrom))
-                                if (int.TryParse(y[1].Split('-')[1], out ayaTo))
+                            if (int.TryParse(nameAndVerses[1].Split('-')[0], out ayaFrom))
+                                if (int.TryParse(nameAndVerses[1].Split('-')[1], out ayaTo))
                                 {
 
                                 }
@@ -394,13 +394,13 @@ namespace QuranWord.Class.Helper
                         {
                             try
                             {
-                                ayaFrom = int.Parse(y[1]);
+                                ayaFrom = int.Parse(nameAndVerses[1]);
                             }
                             catch { }
 
                         }
                         AyaWithMTN aya = new AyaWithMTN();
-                        aya.suraName = y[0];
+                        aya.suraName = nameAndVerses[0];
                         aya.ayaFrom = ayaFrom;
                         aya.ayaTo = ayaTo;
                         // A reference with no parsable verse number is dropped.
@@ -419,13 +419,13 @@ namespace QuranWord.Class.Helper
                     if (QWSurahList.SurahList[j - 1].ArabicName.Equals(MTNList[i].suraName))
                     {
                         MTNList[i].suraNumber = j;
-                        MTNList2.Add(MTNList[i]);
+                        knownMTNList.Add(MTNList[i]);
                         break;
                     }
                 }
 
             }
-            return MTNList2;
+            return knownMTNList;
         }
         /// <summary>
         /// Bracketed text gives entries with an empty font. Runs in QCF fonts give entries paired
@@ -461,33 +461,33 @@ namespace QuranWord.Class.Helper
             var listWords = new List<string>();
             foreach (var item in sections)
             {
-                var @string = new string(item.ToArray());
-                if (@string.Contains("«") || @string.Contains("»"))
+                var text = new string(item.ToArray());
+                if (text.Contains("«") || text.Contains("»"))
                 {
-                    string[] str1 = @string.Split('«');
+                    string[] str1 = text.Split('«');
                     foreach (string str in str1)
                     {
                         try
                         {
                             // When a part has no digit, LastIndexOfAny returns -1 and Substring
                             // throws. The catch then cleans the whole part instead.
-                            @string = Regex.Replace(str.Substring(str.LastIndexOfAny("0123456789".ToArray())).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
-                            listWords.Add(@string.Trim());
+                            text = Regex.Replace(str.Substring(str.LastIndexOfAny("0123456789".ToArray())).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
+                            listWords.Add(text.Trim());
                         }
                         catch
                         {
-                            @string = Regex.Replace(str.Substring(0).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
-                            listWords.Add(@string.Trim());
+                            text = Regex.Replace(str.Substring(0).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
+                            listWords.Add(text.Trim());
                         }
                     }
                 }
-                else if (@string.Any(char.IsDigit))
+                else if (text.Any(char.IsDigit))
                 {
-                    listWords.AddRange(Regex.Replace(@string, @"[\d-]", "*").Split('*').ToList());
+                    listWords.AddRange(Regex.Replace(text, @"[\d-]", "*").Split('*').ToList());
                 }
                 else
                 {
-                    listWords.AddRange(Regex.Replace(@string, @"[\d-]", "*").Split('*').ToList());
+                    listWords.AddRange(Regex.Replace(text, @"[\d-]", "*").Split('*').ToList());
                 }
 
             }
@@ -687,21 +687,21 @@ namespace QuranWord.Class.Helper
             var listWords = new List<String>();
             foreach (var item in sections)
             {
-                var @string = new string(item.ToArray());
-                string[] arrayOfString = @string.Split(' ');
+                var text = new string(item.ToArray());
+                string[] arrayOfString = text.Split(' ');
                 foreach (string str in arrayOfString)
                 {
                     if (!string.IsNullOrEmpty(str))
                     {
                         try
                         {
-                            @string = Regex.Replace(str.Substring(str.LastIndexOfAny("0123456789".ToArray())).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
-                            listWords.Add(@string.Trim());
+                            text = Regex.Replace(str.Substring(str.LastIndexOfAny("0123456789".ToArray())).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
+                            listWords.Add(text.Trim());
                         }
                         catch
                         {
-                            @string = Regex.Replace(str.Substring(0).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
-                            listWords.Add(@string.Trim());
+                            text = Regex.Replace(str.Substring(0).Replace(")", "").Replace("»", ""), @"[\d-]", string.Empty).Replace("۞", "");
+                            listWords.Add(text.Trim());
                         }
                     }
                 }
@@ -857,12 +857,12 @@ namespace QuranWord.Class.Helper
             var foundFonts = fonts.Select(f => f.Attributes().First(a => a.Name.LocalName == "name").Value);
             return foundFonts.Distinct();
         }
-        public static int CountAyaWithMTNItem(List<AyaWithMTN> item)
+        public static int CountAyaWithMTNItem(List<AyaWithMTN> items)
         {
             var totalCount = 0;
-            foreach (var item2 in item)
+            foreach (var item in items)
             {
-                totalCount += item2.ayaList.Count();
+                totalCount += item.ayaList.Count();
             }
             return totalCount;
         }
