@@ -175,8 +175,8 @@ namespace QuranWord
             string selectedFont = (sender as TextBox).Text.Trim();
             try
             {
-                Font f1 = new Font(selectedFont, 12);
-                f1.Dispose();
+                Font testFont = new Font(selectedFont, 12);
+                testFont.Dispose();
                 if (FontHelper.AllFontName.Contains(selectedFont) == false)
                 {
                     throw new Exception();
@@ -206,10 +206,10 @@ namespace QuranWord
             string selectedFontSize = (sender as ComboBox).Text.Trim();
             try
             {
-                double i = Convert.ToDouble(selectedFontSize);
+                double size = Convert.ToDouble(selectedFontSize);
                 // Zero, negative and fractional values below one, such as "0.5", are rejected.
                 // Empty text fails to parse and is rejected too.
-                if (i < 1)
+                if (size < 1)
                     throw new Exception();
             }
             catch

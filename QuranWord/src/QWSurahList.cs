@@ -39,10 +39,10 @@ namespace QuranWord
             // The result is the list position, not a stored surah number, so SurahList must be in
             // surah order.
             int i = 1;
-            foreach (Surahs f in SurahList)
+            foreach (Surahs surah in SurahList)
             {
-                string arName = Tools.Get_No_MatchCaseText_RemoveSpace(f.ArabicName.Trim());
-                string enName = Tools.Get_No_MatchCaseText_RemoveSpace(f.EnglishName.ToLower().Trim());
+                string arName = Tools.Get_No_MatchCaseText_RemoveSpace(surah.ArabicName.Trim());
+                string enName = Tools.Get_No_MatchCaseText_RemoveSpace(surah.EnglishName.ToLower().Trim());
                 // Two or more characters match anywhere inside a name; a single character must
                 // equal the whole name, so one letter does not hit most chapters.
                 if (surahName.Length > 1)
@@ -52,17 +52,17 @@ namespace QuranWord
                         if (firstMatchSurah == "")
                         {
                             result = i;
-                            firstMatchSurah = f.ArabicName.Trim();
+                            firstMatchSurah = surah.ArabicName.Trim();
                         }
                         else
                         {
                             // Among several matches the shortest Arabic name wins, and on equal
                             // length the earlier chapter stays, so a short query prefers the
                             // closest whole name.
-                            if (f.ArabicName.Trim().Length < firstMatchSurah.Length)
+                            if (surah.ArabicName.Trim().Length < firstMatchSurah.Length)
                             {
                                 result = i;
-                                firstMatchSurah = f.ArabicName.Trim();
+                                firstMatchSurah = surah.ArabicName.Trim();
                             }
                         }
                     }
@@ -73,14 +73,14 @@ namespace QuranWord
                     {
                         if (firstMatchSurah == "")
                         {
-                            firstMatchSurah = f.ArabicName.Trim();
+                            firstMatchSurah = surah.ArabicName.Trim();
                             result = i;
                         }
                         else
                         {
-                            if (f.ArabicName.Trim().Length < firstMatchSurah.Length)
+                            if (surah.ArabicName.Trim().Length < firstMatchSurah.Length)
                             {
-                                firstMatchSurah = f.ArabicName.Trim();
+                                firstMatchSurah = surah.ArabicName.Trim();
                                 result = i;
                             }
                         }

@@ -65,12 +65,12 @@ namespace QuranWord
 
             for (int i = 1; i <= ayatNumber; i++)
             {
-                RibbonDropDownItem item = Factory.CreateRibbonDropDownItem();
-                RibbonDropDownItem item2 = Factory.CreateRibbonDropDownItem();
-                item.Label = i.ToString();
-                item2.Label = i.ToString();
-                comboBoxFirstAyatNumber.Items.Add(item);
-                comboBoxLastAyatNumber.Items.Add(item2);
+                RibbonDropDownItem itemFirstAyat = Factory.CreateRibbonDropDownItem();
+                RibbonDropDownItem itemLastAyat = Factory.CreateRibbonDropDownItem();
+                itemFirstAyat.Label = i.ToString();
+                itemLastAyat.Label = i.ToString();
+                comboBoxFirstAyatNumber.Items.Add(itemFirstAyat);
+                comboBoxLastAyatNumber.Items.Add(itemLastAyat);
             }
             comboBoxFirstAyatNumber.Text = comboBoxLastAyatNumber.Text = "1";
         }

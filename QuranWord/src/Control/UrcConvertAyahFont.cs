@@ -498,7 +498,7 @@ namespace QuranWord.Control
         {
             //background worker to write a new process in a Thread
             BackgroundWorker backgroundWorker = sender as BackgroundWorker;
-            int Year = (int)e.Argument;
+            int argument = (int)e.Argument;
             e.Result = ConvertedMethod(backgroundWorker, e);
             if (backgroundWorker.CancellationPending)
             {
