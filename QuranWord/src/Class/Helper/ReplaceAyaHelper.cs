@@ -79,7 +79,6 @@ namespace QuranWord.Class.Helper
                     // surrounded it.
                     textReplaceWith += " ";
                 }
-                var oldText = range.Text;
                 range.Find.Replacement.Text = textReplaceWith;
                 // wdReplaceOne changes only the first match. Other copies of the same text stay
                 // untouched.
